@@ -1,0 +1,5 @@
+public delegate void OnButtonHandleEvent();
+
+public enum HandleButon
+{
+}

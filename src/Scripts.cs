@@ -1,0 +1,4 @@
+public class Scripts
+{
+    public static Tommy _tommy;
+}

@@ -1,0 +1,4 @@
+public class TagManagers
+{
+    public const string PlayerTag = "Player";
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Tommy : MonoBehaviour
+{
+    public bool magnetCoin;
+
+    private void Awake()
+    {
+        Scripts._tommy = this;
+    }
+}
